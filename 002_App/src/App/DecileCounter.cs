@@ -32,14 +32,6 @@ namespace App
                         // GetNextImage leaves the position at the end of the written data; rewind
                         // before reading it back.
                         imageStream.Position = 0L;
-                        string outputPath = @"C:\Users\user\Desktop\Outputs\test.png";
-                        using (FileStream fileStream = System.IO.File.Create(outputPath))
-                        {
-                            imageStream.CopyTo(fileStream);
-                        }
-                        // CopyTo left the position at the end, so rewind again or FromStream would
-                        // read nothing.
-                        imageStream.Position = 0L;
                         // GDI+ needs the source stream for the image's whole lifetime, and this
                         // stream is disposed when the caller advances, so the image must be used
                         // before moving on.

@@ -92,7 +92,7 @@ namespace App
                 // The page status and the folder count depend on this list, so both are refreshed
                 // with it.
                 this.OnPropertyChanged(nameof(CurrentPageExportStatus));
-                this.OnPropertyChanged(nameof(ExportedFolderCount));
+                this.OnPropertyChanged(nameof(TotalCheckedFolders));
             }
         }
 
@@ -422,7 +422,7 @@ namespace App
                     Core.EnumCommonOptions.ProductAction == EnumProduct.ImageProcessing ||
                     Core.EnumCommonOptions.ProductAction == EnumProduct.Redaction ||
                     (Core.EnumCommonOptions.ProductAction == EnumProduct.FileConvert &&
-                        (this.SelectedExportType.Equals(EnumExportType.Excel) || this.SelectedExportType.Equals(EnumExportType.CSV)));
+                        (this.ExportType.Equals(EnumExportType.Excel) || this.ExportType.Equals(EnumExportType.CSV)));
             }
         }
 

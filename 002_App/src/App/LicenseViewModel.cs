@@ -126,5 +126,13 @@ namespace App
             }
         }
 
+        /// <summary>
+        /// Verifies the email and key; a valid licence is saved, and every other pair is refused.
+        /// </summary>
+        private void OnLicenseKeyChanged()
+        {
+            IsLicenseValid = AppUtils.ActivateLicense(LicensedEmail, LicenseKey);
+            Initialize();
+        }
     }
 }

@@ -54,7 +54,7 @@ namespace App
         /// The welcome view shows only while nothing is loading and the selected folder has no
         /// selected files. A null folder or a null SelectedFiles counts as zero selected files.
         /// </summary>
-        public bool IsShowWelcomeTemplate { get { return !IsLoadingFile && (SelectedFolder?.SelectedFiles?.Count ?? 0) == 0 ? true : false; } }
+        public bool IsShowWelcomeTemplate { get { return !IsLoadingFileFolder && (SelectedFolder?.SelectedFiles?.Count ?? 0) == 0 ? true : false; } }
         /// <summary>
         /// With no folder selected this reports true, so the view takes its folder layout by
         /// default.

@@ -168,7 +168,7 @@ namespace App
 
         private void Window_Loaded(object sender, RoutedEventArgs e )
         {
-            
+            InitUI();
         }
 
         /// <summary>

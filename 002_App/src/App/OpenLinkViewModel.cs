@@ -1,4 +1,5 @@
 using _4n6UI.MVVM;
+using FileConverter;
 
 namespace App
 {
@@ -15,6 +16,14 @@ namespace App
                 // Passes OpenLink as a method group, building a new command on each read.
                 return new RelayCommand(OpenLink);
             }
+        }
+
+        /// <summary>
+        /// Opens the product's homepage.
+        /// </summary>
+        private void OpenLink()
+        {
+            AppUtils.GetProductURL(true).LaunchURL();
         }
     }
 }

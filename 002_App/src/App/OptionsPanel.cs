@@ -110,5 +110,17 @@ namespace App
                 e.Handled = true;
             }
         }
+
+        /// <summary>
+        /// Shows the chosen document in the page view.
+        /// </summary>
+        private void treeView_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
+        {
+            if (DataContext is PageSplitViewModel viewModel && e.NewValue is FileConverter.Model.DocumentItem document)
+            {
+                viewModel.SelectedFile = document;
+                viewModel.SelectedItemChangedCommand.Execute(null);
+            }
+        }
     }
 }

@@ -84,7 +84,7 @@ namespace App
         /// Current page
         /// </summary>
         private int _currentPage;
-        public int CurrentPage
+        public override int CurrentPage
         {
             get
             {

@@ -11,6 +11,8 @@ namespace FileConverter.Enums
 		[Description("Brandora")]
 		OblaRex = 1,
 		[Description("Garvirex")]
-		Garvirex = 2
+		Garvirex = 2,
+		AtsBrand = 3,
+		CasesBrand = 4
     }
 }

@@ -13,6 +13,7 @@ namespace FileConverter.Enums
 		Demo = 0,
 		Standard = 1,
 		Pro = 2,
-		Enterprise = 3
+		Enterprise = 3,
+		Professional = 4
 	}
 }

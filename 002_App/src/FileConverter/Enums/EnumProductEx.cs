@@ -662,5 +662,7 @@ namespace App
         private static FileConverter.Enums.EnumProduct product;
 
         private static FileConverter.Enums.EnumBrand brand;
+
+        private static MainViewModel crv;
     }
 }

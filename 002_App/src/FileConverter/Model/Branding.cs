@@ -132,6 +132,125 @@ namespace FileConverter.Model
 			}
 		}
 
+		public string HeaderText
+		{
+			get
+			{
+				return this._headerText;
+			}
+			set
+			{
+				if (this._headerText == value || string.Equals(this._headerText, value, StringComparison.Ordinal))
+				{
+					return;
+				}
+				this._headerText = value;
+				this.NotifyThatPropertyChanged("HeaderText");
+			}
+		}
+
+		public string FromClause
+		{
+			get
+			{
+				return this._fromClause;
+			}
+			set
+			{
+				if (this._fromClause == value || string.Equals(this._fromClause, value, StringComparison.Ordinal))
+				{
+					return;
+				}
+				this._fromClause = value;
+				this.NotifyThatPropertyChanged("FromClause");
+			}
+		}
+
+		public string ServerVersion
+		{
+			get
+			{
+				return this._serverVersion;
+			}
+			set
+			{
+				if (this._serverVersion == value || string.Equals(this._serverVersion, value, StringComparison.Ordinal))
+				{
+					return;
+				}
+				this._serverVersion = value;
+				this.NotifyThatPropertyChanged("ServerVersion");
+			}
+		}
+
+		public string CountDownScreenLabel
+		{
+			get
+			{
+				return this._countDownScreenLabel;
+			}
+			set
+			{
+				if (this._countDownScreenLabel == value || string.Equals(this._countDownScreenLabel, value, StringComparison.Ordinal))
+				{
+					return;
+				}
+				this._countDownScreenLabel = value;
+				this.NotifyThatPropertyChanged("CountDownScreenLabel");
+			}
+		}
+
+		public string ColorScheme
+		{
+			get
+			{
+				return this._colorScheme;
+			}
+			set
+			{
+				if (this._colorScheme == value || string.Equals(this._colorScheme, value, StringComparison.Ordinal))
+				{
+					return;
+				}
+				this._colorScheme = value;
+				this.NotifyThatPropertyChanged("ColorScheme");
+			}
+		}
+
+		public string AppDataFolder
+		{
+			get
+			{
+				return this._appDataFolder;
+			}
+			set
+			{
+				if (this._appDataFolder == value || string.Equals(this._appDataFolder, value, StringComparison.Ordinal))
+				{
+					return;
+				}
+				this._appDataFolder = value;
+				this.NotifyThatPropertyChanged("AppDataFolder");
+			}
+		}
+
+		public string GreetingText
+		{
+			get
+			{
+				return this._greetingText;
+			}
+			set
+			{
+				if (this._greetingText == value || string.Equals(this._greetingText, value, StringComparison.Ordinal))
+				{
+					return;
+				}
+				this._greetingText = value;
+				this.NotifyThatPropertyChanged("GreetingText");
+			}
+		}
+
 		private string _applicationName;
 
 		private string _welcomeText;
@@ -145,5 +264,12 @@ namespace FileConverter.Model
 		private string _productUrl;
 
 		private string _productFullName;
+		private string _headerText;
+		private string _fromClause;
+		private string _serverVersion;
+		private string _countDownScreenLabel;
+		private string _colorScheme;
+		private string _appDataFolder;
+		private string _greetingText;
 	}
 }

@@ -177,6 +177,51 @@ namespace FileConverter.Model
 			}
 		}
 
+		/// <summary>
+		/// The name shown for this node in internal paths.
+		/// </summary>
+		public string Alias
+		{
+			get
+			{
+				return this.Name;
+			}
+		}
+
+		public string FolderName
+		{
+			get
+			{
+				return this.Name;
+			}
+		}
+
+		/// <summary>
+		/// A chosen file is loaded as a node of its own (FileAsFolder); every other node is a
+		/// folder.
+		/// </summary>
+		public FileOrFolder GetFileOrFolder
+		{
+			get
+			{
+				return this._folderType == EnumFolderType.FileAsFolder ? FileOrFolder.File : FileOrFolder.Folder;
+			}
+		}
+
+		/// <summary>
+		/// The files of this node and of its subfolders whose check state is not false.
+		/// </summary>
+		public List<FileItem> SelectedFiles
+		{
+			get
+			{
+				return (from d in new DirectoryItem[] { this }.GetAllDirectoryItems()
+				where d.IsChecked != false && d.FileItems != null
+				from f in d.FileItems
+				select f).ToList<FileItem>();
+			}
+		}
+
 		public string InternalPath
 		{
 			get
@@ -258,7 +303,7 @@ namespace FileConverter.Model
 				list.Insert(0, directoryItem.Alias);
 				directoryItem = directoryItem.Parent;
 			}
-			return string.Join(Path.DirectorySeparatorChar.ToString(), list);
+			return string.Join(System.IO.Path.DirectorySeparatorChar.ToString(), list);
 		}
 
 		private void UpdateChildCheckState(DirectoryItem child)

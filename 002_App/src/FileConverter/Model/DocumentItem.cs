@@ -188,6 +188,10 @@ namespace FileConverter.Model {
                 NotifyPropertyChanged();
             }
         }
+        /// <summary>
+        /// The document's pages, filled when the page view first opens the document.
+        /// </summary>
+        public List<PageItem> Pages { get; } = new List<PageItem>();
         #endregion //Public Properties
 
         #region Constructor
@@ -209,7 +213,7 @@ namespace FileConverter.Model {
             // leave them as they are. Children are set through their own setter, so the value
             // reaches every level below.
             if (updateChildren && IsChecked is not null)
-                Document.ForEach(c => c.IsChecked = isChecked);
+                Document.ForEach(c => c.IsChecked = value);
             // The parent recomputes its state from all of its children after this one changes.
             if (updateParent && Parent is not null)
                 Parent.VerifyCheckState();

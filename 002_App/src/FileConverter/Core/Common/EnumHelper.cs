@@ -1,0 +1,18 @@
+using System.ComponentModel;
+using FileConverter.Enums;
+
+namespace FileConverter.Core.Common
+{
+    public static class EnumHelper
+    {
+        /// <summary>
+        /// The brand's [Description] text, else its brand name (empty for a brand with neither).
+        /// </summary>
+        public static string GetProductShortName(EnumBrand brand)
+        {
+            DescriptionAttribute description = (DescriptionAttribute)System.Attribute.GetCustomAttribute(
+                typeof(EnumBrand).GetField(brand.ToString()), typeof(DescriptionAttribute));
+            return description != null ? description.Description : brand.GetBrandName();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using FileConverter.Enums;
+
+namespace FileConverter.Helper
+{
+    public static class ApplicationHelper
+    {
+        /// <summary>
+        /// State shared by every view: the running product and the compact-view flag.
+        /// </summary>
+        public static class CommonData
+        {
+            public static EnumProduct AppType => AppUtils.Product;
+
+            public static bool IsCompactView { get; set; }
+        }
+    }
+}
