@@ -26,7 +26,10 @@ namespace FileConverter
 
         public static int MaxDemoFileCount => ConversionLimits.DefaultLimit;
 
-        public static double MainWindowHeight => 700.0;
+        /// <summary>
+        /// 700, or the screen's work area where that is lower.
+        /// </summary>
+        public static double MainWindowHeight => Math.Min(700.0, System.Windows.SystemParameters.WorkArea.Height);
 
         /// <summary>
         /// The saved licence verifies.
