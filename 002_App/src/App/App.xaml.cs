@@ -21,13 +21,19 @@ namespace App {
     public sealed partial class App2 : System.Windows.Application {
 
         /// <summary>
-        /// Sets the product and brand, then the branding; StartupUri then shows MainWindow.
+        /// Sets the product and brand, then the branding; OnStartup then shows MainWindow.
         /// </summary>
         public App2()
         {
             AppState.Product = EnumProduct.DOCUMENTSPLITTER;
             AppState.Brand = EnumBrand.AtsBrand;
             BrandingSetup.processBrandingSettings(AppState.Brand);
+        }
+
+        protected override void OnStartup(StartupEventArgs e)
+        {
+            base.OnStartup(e);
+            new MainWindow().Show();
         }
 
         private void DisplayStartUpMessage(string FeatureName, string PackageName)
