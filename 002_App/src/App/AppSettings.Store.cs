@@ -19,8 +19,7 @@ namespace App
         /// </summary>
         internal static void LoadAll()
         {
-            AllSettings = File.Exists(SettingsPath) ? SerializationHelper.Load<List<KeyValue>>(SettingsPath) : null;
-            AllSettings = AllSettings ?? new List<KeyValue>();
+            AllSettings = (File.Exists(SettingsPath) ? SerializationHelper.Load<List<KeyValue>>(SettingsPath) : null) ?? new List<KeyValue>();
         }
 
         /// <summary>
