@@ -62,9 +62,17 @@ namespace FileConverter
         /// </summary>
         public static string GetDescription(this EnumProduct product)
         {
+            return GetDescriptionAttributeText(product) ?? product.ToString();
+        }
+
+        /// <summary>
+        /// The [Description] text of an enum member, or null when it has none.
+        /// </summary>
+        internal static string GetDescriptionAttributeText(Enum value)
+        {
             DescriptionAttribute description = (DescriptionAttribute)Attribute.GetCustomAttribute(
-                typeof(EnumProduct).GetField(product.ToString()), typeof(DescriptionAttribute));
-            return description != null ? description.Description : product.ToString();
+                value.GetType().GetField(value.ToString()), typeof(DescriptionAttribute));
+            return description?.Description;
         }
     }
 }

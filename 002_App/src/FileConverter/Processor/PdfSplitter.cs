@@ -43,37 +43,40 @@ namespace FileConverter.Processor
             using (Document source = new Document(document.Path))
             {
                 List<int> pages = GetPagesToExport(document, source.Pages.Count);
-                if (!splitBySize)
-                {
-                    foreach (int page in pages)
-                    {
-                        if (!canWriteNext())
-                        {
-                            yield break;
-                        }
-                        yield return Write(source, new[] { page }, Path.Combine(outputFolder, document.Name + "_page" + page + ".pdf"));
-                    }
-                    yield break;
-                }
+                IEnumerable<List<int>> parts = splitBySize
+                    ? GroupBySize(source, pages, maxPartBytes)
+                    : pages.Select(page => new List<int> { page });
                 int partNumber = 1;
-                List<int> part = new List<int>();
-                foreach (int page in pages)
+                foreach (List<int> part in parts)
                 {
-                    if (part.Count > 0 && GetSize(source, part.Concat(new[] { page })) > maxPartBytes)
+                    if (!canWriteNext())
                     {
-                        if (!canWriteNext())
-                        {
-                            yield break;
-                        }
-                        yield return Write(source, part, Path.Combine(outputFolder, document.Name + "_part" + partNumber++ + ".pdf"));
-                        part = new List<int>();
+                        yield break;
                     }
-                    part.Add(page);
+                    string suffix = splitBySize ? "_part" + partNumber++ : "_page" + part[0];
+                    yield return Write(source, part, Path.Combine(outputFolder, document.Name + suffix + ".pdf"));
                 }
-                if (part.Count > 0 && canWriteNext())
+            }
+        }
+
+        /// <summary>
+        /// Groups the pages in order, each group as large as the limit allows.
+        /// </summary>
+        private static IEnumerable<List<int>> GroupBySize(Document source, List<int> pages, long maxPartBytes)
+        {
+            List<int> part = new List<int>();
+            foreach (int page in pages)
+            {
+                if (part.Count > 0 && GetSize(source, part.Concat(new[] { page })) > maxPartBytes)
                 {
-                    yield return Write(source, part, Path.Combine(outputFolder, document.Name + "_part" + partNumber + ".pdf"));
+                    yield return part;
+                    part = new List<int>();
                 }
+                part.Add(page);
+            }
+            if (part.Count > 0)
+            {
+                yield return part;
             }
         }
 

@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using FileConverter.Enums;
 
 namespace FileConverter.Core.Common
@@ -10,9 +9,7 @@ namespace FileConverter.Core.Common
         /// </summary>
         public static string GetProductShortName(EnumBrand brand)
         {
-            DescriptionAttribute description = (DescriptionAttribute)System.Attribute.GetCustomAttribute(
-                typeof(EnumBrand).GetField(brand.ToString()), typeof(DescriptionAttribute));
-            return description != null ? description.Description : brand.GetBrandName();
+            return StringExtensions.GetDescriptionAttributeText(brand) ?? brand.GetBrandName();
         }
     }
 }
