@@ -62,7 +62,7 @@ namespace App
         public bool IsFolder { get { FileConverter.Model.DirectoryItem selectedFolder = SelectedFolder; if (null == selectedFolder) { return true; } else { return FileOrFolder.Folder == selectedFolder.GetFileOrFolder; } } }
 
         bool isLoadingFileFolder = false;
-        public bool IsLoadingFileFolder { get { return isLoadingFileFolder; } set { if (isLoadingFileFolder == value) return; isLoadingFileFolder = value; OnPropertyChanged(); } }
+        public bool IsLoadingFileFolder { get { return isLoadingFileFolder; } set { if (isLoadingFileFolder == value) return; isLoadingFileFolder = value; OnPropertyChanged(); OnPropertyChanged(nameof(IsShowWelcomeTemplate)); } }
 
         bool isCompactViewSupported = false;
         public bool IsCompactViewSupported { get { return isCompactViewSupported; } set { if (isCompactViewSupported == value) return; isCompactViewSupported = value; OnPropertyChanged(); } }
