@@ -33,7 +33,7 @@ namespace FileScanning
             public readonly IntPtr IconHandle;
             private readonly int IconIndex;
             private readonly uint Attributes;
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 260)]
             private readonly string DisplayName;
             [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 80)]
             private readonly string TypeName;
