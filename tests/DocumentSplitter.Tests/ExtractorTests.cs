@@ -49,8 +49,8 @@ namespace DocumentSplitter.Tests
         {
             string docx = TestFiles.Docx(TestFiles.NewFolder(), image: true);
 
-            Assert.Equal(new[] { 2 }, WordDocumentExtractors.ExtractShapeImages(docx).Select(image => image.Width));
-            Assert.Equal(new[] { 2 }, WordDocumentExtractors.ExtractShapeImageFiles(docx).Select(image => image.Height));
+            Assert.Equal(new[] { 2 }, WordDocumentExtractors.ExtractShapeImages(docx).ToList().Select(image => image.Width));
+            Assert.Equal(new[] { 2 }, WordDocumentExtractors.ExtractShapeImageFiles(docx).ToList().Select(image => image.Height));
         }
     }
 }

@@ -35,8 +35,8 @@ namespace DocumentSplitter.Tests
         [Fact]
         public void RangeChecksTakeTheMembersDeclaredBetweenTheirBounds()
         {
-            Assert.False(EnumLoadType.VB.IsVBADocumentTypes());
-            Assert.All(new[] { EnumLoadType.VBA, EnumLoadType.C, EnumLoadType.CLS, EnumLoadType.XSL, EnumLoadType.APP }, t => Assert.True(t.IsVBADocumentTypes()));
+            Assert.All(EnumLoadTypeEx.GetAllVBAFileTypes(), t => Assert.True(t.IsVBADocumentTypes()));
+            Assert.All(EnumLoadTypeEx.GetImageLoadTypes(), t => Assert.True(t.IsImageType()));
             Assert.True(EnumLoadType.DWT.IsCADType() && EnumLoadType.DST.IsCADType());
             Assert.False(EnumLoadType.DWG.IsCADType());
             Assert.All(new[] { EnumLoadType.GIF_MetaRazer, EnumLoadType.PNG_MetaRazer, EnumLoadType.JPG_MetaRazer }, t => Assert.True(t.IsIsMetaRaserSuppotedImageFile()));
@@ -103,6 +103,9 @@ namespace DocumentSplitter.Tests
             root.IsChecked = true;
             Assert.True(b.IsChecked == true && c.IsChecked == true && d.IsChecked == true);
             Assert.Equal(Path.Combine("A", "B", "D"), d.InternalPath);
+            d.IsChecked = false;
+            Assert.False(b.IsChecked);
+            Assert.Null(root.IsChecked);
         }
 
         [Fact]
@@ -119,6 +122,17 @@ namespace DocumentSplitter.Tests
             Assert.Null(root.IsChecked);
             second.IsChecked = false;
             Assert.False(root.IsChecked);
+        }
+
+        [Fact]
+        public void ParentFileLengthIsZeroUntilTheFileExists()
+        {
+            FileItem item = new FileItem();
+            Assert.Equal(0, item.ParentFileLength);
+            item.ParentFilePath = Path.Combine(TestFiles.NewFolder(), "a.pdf");
+            Assert.Equal(0, item.ParentFileLength);
+            File.WriteAllText(item.ParentFilePath, "abc");
+            Assert.Equal(3, item.ParentFileLength);
         }
 
         [Fact]

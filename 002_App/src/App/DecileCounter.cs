@@ -26,17 +26,14 @@ namespace App
                 extractor.ExtractImage();
                 while (extractor.HasNextImage())
                 {
-                    using (MemoryStream imageStream = new MemoryStream())
-                    {
-                        extractor.GetNextImage(imageStream);
-                        // GetNextImage leaves the position at the end of the written data; rewind
-                        // before reading it back.
-                        imageStream.Position = 0L;
-                        // GDI+ needs the source stream for the image's whole lifetime, and this
-                        // stream is disposed when the caller advances, so the image must be used
-                        // before moving on.
-                        yield return System.Drawing.Image.FromStream(imageStream);
-                    }
+                    MemoryStream imageStream = new MemoryStream();
+                    extractor.GetNextImage(imageStream);
+                    // GetNextImage leaves the position at the end of the written data; rewind
+                    // before reading it back.
+                    imageStream.Position = 0L;
+                    // GDI+ needs the source stream for the image's whole lifetime, so the stream
+                    // is left open and goes with the image.
+                    yield return System.Drawing.Image.FromStream(imageStream);
                 }
             }
         }
@@ -86,12 +83,11 @@ namespace App
                 {
                     foreach (XImage image in page.Resources.Images)
                     {
-                        using (MemoryStream imageStream = new MemoryStream())
-                        {
-                            image.Save(imageStream);
-                            imageStream.Position = 0L;
-                            yield return System.Drawing.Image.FromStream(imageStream);
-                        }
+                        // Left open: GDI+ reads the stream for the image's whole lifetime.
+                        MemoryStream imageStream = new MemoryStream();
+                        image.Save(imageStream);
+                        imageStream.Position = 0L;
+                        yield return System.Drawing.Image.FromStream(imageStream);
                     }
                 }
             }
@@ -137,12 +133,9 @@ namespace App
                     {
                         continue;
                     }
-                    // The image is disposed as soon as the caller advances, so callers must copy
-                    // or finish with it before asking for the next one.
-                    using (System.Drawing.Image image = System.Drawing.Image.FromStream(shape.ImageData.ToStream()))
-                    {
-                        yield return image;
-                    }
+                    // The image is the caller's to keep and dispose, so it stays usable after the
+                    // caller asks for the next one.
+                    yield return System.Drawing.Image.FromStream(shape.ImageData.ToStream());
                 }
             }
         }
@@ -180,10 +173,7 @@ namespace App
                     {
                         continue;
                     }
-                    using (System.Drawing.Image image = System.Drawing.Image.FromStream(shape.ImageData.ToStream()))
-                    {
-                        yield return image;
-                    }
+                    yield return System.Drawing.Image.FromStream(shape.ImageData.ToStream());
                 }
             }
         }

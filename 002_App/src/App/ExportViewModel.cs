@@ -257,11 +257,11 @@ namespace App
             get { return vbaPassword; }
             set
             {
-                // A value that matches the stored password except for letter case is ignored. The
+                // Passwords are case-sensitive, so only an identical value is ignored. The
                 // comparison uses the untrimmed input against the trimmed stored value, so " abc"
                 // over "abc" passes the check and stores "abc" again. The value must not be null,
                 // because Trim is called on it.
-                if (string.Equals(this.vbaPassword, value, StringComparison.OrdinalIgnoreCase))
+                if (string.Equals(this.vbaPassword, value, StringComparison.Ordinal))
                 {
                     return;
                 }

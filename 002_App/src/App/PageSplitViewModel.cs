@@ -387,7 +387,7 @@ namespace App
             }
             set
             {
-                if (_maxFileSize == value)
+                if (MaxFileSize == value)
                     return;
                 _maxFileSize = value;
                 OnPropertyChanged(nameof(MaxFileSize));
@@ -489,8 +489,10 @@ namespace App
         {
             get => new RelayCommand(() =>
             {
-                SelectedFile.Pages.Where(item => item.PageId == CurrentPage)
-                .FirstOrDefault().isChecked = true;
+                PageItem page = SelectedFile?.Pages.Where(item => item.PageId == CurrentPage)
+                .FirstOrDefault();
+                if (page != null)
+                    page.isChecked = true;
                 OnPropertyChanged(nameof(SelectedFile));
             });
         }
@@ -502,8 +504,10 @@ namespace App
         {
             get => new RelayCommand(() =>
             {
-                SelectedFile.Pages.Where(item => item.PageId == CurrentPage)
-                .FirstOrDefault().isChecked = false;
+                PageItem page = SelectedFile?.Pages.Where(item => item.PageId == CurrentPage)
+                .FirstOrDefault();
+                if (page != null)
+                    page.isChecked = false;
                 OnPropertyChanged(nameof(SelectedFile));
             });
         }

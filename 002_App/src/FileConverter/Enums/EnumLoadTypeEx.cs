@@ -14,9 +14,9 @@ namespace FileConverter.Enums
     {
         public static bool IsImageType(this EnumLoadType loadType)
         {
-            // The JPeg range has the same bound at both ends, so it matches JPeg alone. Jpg, Gif
-            // and the other types in GetImageLoadTypes return false.
-            if (EnumLoadType.JPeg <= loadType && loadType <= EnumLoadType.JPeg ||
+            // The JPeg range runs through Bmp, so with Webp it takes every type in
+            // GetImageLoadTypes.
+            if (EnumLoadType.JPeg <= loadType && loadType <= EnumLoadType.Bmp ||
                 loadType == EnumLoadType.Png || loadType == EnumLoadType.Webp)
             {
                 return true;
@@ -109,9 +109,9 @@ namespace FileConverter.Enums
 
         public static bool IsVBADocumentTypes(this EnumLoadType loadType)
         {
-            // The lower bound is exclusive, so VB itself returns false even though
-            // GetAllVBAFileTypes lists it. APP, VBS and BAS match wherever they are declared.
-            if (EnumLoadType.VB < loadType && loadType <= EnumLoadType.XSL || (loadType == EnumLoadType.APP
+            // The lower bound is inclusive, so VB matches as GetAllVBAFileTypes lists it. APP,
+            // VBS and BAS match wherever they are declared.
+            if (EnumLoadType.VB <= loadType && loadType <= EnumLoadType.XSL || (loadType == EnumLoadType.APP
                 || loadType == EnumLoadType.VBS || loadType == EnumLoadType.BAS))
             {
                 return true;

@@ -285,8 +285,8 @@ namespace FileConverter.Model
 				i++;
 			}
 			// updateChildren is false because pushing the computed value down would overwrite the
-			// children's own states.
-			this.SetIsChecked(isChecked, false, false);
+			// children's own states. updateParent is true, so the recompute goes on to the root.
+			this.SetIsChecked(isChecked, false, true);
 		}
 
 		/// <summary>

@@ -214,10 +214,10 @@ namespace FileConverter.Model {
 
         public string? ParentFileName => System.IO.Path.GetFileName(ParentFilePath);
         /// <summary>
-        /// Reads the file system on every get. ParentFilePath must name an existing file before
-        /// this is read or bound.
+        /// Reads the file system on every get. It is 0 while ParentFilePath is null or names no
+        /// existing file.
         /// </summary>
-        public long ParentFileLength => new FileInfo(ParentFilePath).Length;
+        public long ParentFileLength => File.Exists(ParentFilePath) ? new FileInfo(ParentFilePath).Length : 0;
         /// <summary>
         /// Queries the disk on each read. The result is false for a null Path or a path to a file,
         /// and it is only re-raised when Path changes.
