@@ -40,7 +40,7 @@ namespace App {
         {
             string path = PublicMethods.GetApplicationBackgroundColorFileName(Assembly.GetExecutingAssembly());
             String text = Assembly.GetExecutingAssembly().GetName().Name;
-            bColorRequest.DisplayMessageToUser(path, text, "HotKey", FeatureName, PackageName);
+            UserMessages.DisplayMessageToUser(path, text, "HotKey", FeatureName, PackageName);
         }
     }
 }

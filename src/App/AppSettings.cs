@@ -1153,7 +1153,7 @@ namespace App {
             // The fallback is turned into text before ReadValue sees it. An unset key and a stored
             // value then go through the same text-then-parse path, and the getter never returns a
             // raw boxed DateTime here.
-            if (InstanceHolder258.TryParseDate(StaticHolder049.ToText(ReadValue(key, StaticHolder222.ToText(ref fallback))), ref dateTemp)) {
+            if (InstanceHolder258.TryParseDate(StaticHolder049.ToText(ReadValue(key, RoundTripDate.ToText(ref fallback))), ref dateTemp)) {
                 return dateTemp;
             }
             // This calls CurrentDate a second time instead of returning the fallback from above.
@@ -1170,7 +1170,7 @@ namespace App {
             // pattern. Whatever this pattern produces must be text that TryParseDate accepts on
             // its own. Otherwise every later read falls through to the current date and the saved
             // value is silently ignored.
-            SaveValue(ManifestStreamLoader.ReadString(51749), ((object)(StaticHolder376.Format(ref value, ManifestStreamLoader.ReadString(51770)))));
+            SaveValue(ManifestStreamLoader.ReadString(51749), ((object)(DateFormatter.Format(ref value, ManifestStreamLoader.ReadString(51770)))));
         }
         
         /// <summary>

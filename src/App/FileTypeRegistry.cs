@@ -30,14 +30,14 @@ namespace App
             excelExtensions.Add(FileConverter.Enums.EnumLoadType.ExcelOpenXML.GetExtensionWithDot());
             excelExtensions.Add(FileConverter.Enums.EnumLoadType.ExcelWorkGroup.GetExtensionWithDot());
             excelExtensions.Add(FileConverter.Enums.EnumLoadType.ExcelTemplate.GetExtensionWithDot());
-            SupportedExtensions = excelExtensions;
+            ExcelExtensions = excelExtensions;
             List<string> textExtensions = new List<string>();
             textExtensions.Add(FileConverter.Enums.EnumLoadType.Csv.GetExtensionWithDot());
             textExtensions.Add(FileConverter.Enums.EnumLoadType.Vcard.GetExtensionWithDot());
             textExtensions.Add(FileConverter.Enums.EnumLoadType.TSV.GetExtensionWithDot());
             textExtensions.Add(FileConverter.Enums.EnumLoadType.Txt.GetExtensionWithDot());
             textExtensions.Add(FileConverter.Enums.EnumLoadType.NCL.GetExtensionWithDot());
-            LegacyExtensions = textExtensions;
+            TextFileExtensions = textExtensions;
             List<string> backupExtensions = new List<string>();
             backupExtensions.Add(FileConverter.Enums.EnumLoadType.ITFSet.GetExtensionWithDot());
             backupExtensions.Add(FileConverter.Enums.EnumLoadType.BackupCash.GetExtensionWithDot());
@@ -48,7 +48,7 @@ namespace App
             backupExtensions.Add(FileConverter.Enums.EnumLoadType.BackupBin.GetExtensionWithDot());
             backupExtensions.Add(FileConverter.Enums.EnumLoadType.BackupForever.GetExtensionWithDot());
             backupExtensions.Add(FileConverter.Enums.EnumLoadType.BackupBkf.GetExtensionWithDot());
-            OfficeExtensions = backupExtensions;
+            BackupExtensions = backupExtensions;
             List<string> webExtensions = new List<string>();
             webExtensions.Add(FileConverter.Enums.EnumLoadType.HTML.GetExtensionWithDot());
             webExtensions.Add(FileConverter.Enums.EnumLoadType.Htm.GetExtensionWithDot());
@@ -57,30 +57,27 @@ namespace App
             webExtensions.Add(FileConverter.Enums.EnumLoadType.Json.GetExtensionWithDot());
             webExtensions.Add(FileConverter.Enums.EnumLoadType.MHT.GetExtensionWithDot());
             webExtensions.Add(FileConverter.Enums.EnumLoadType.MHTML.GetExtensionWithDot());
-            DrawingExtensions = webExtensions;
+            WebExtensions = webExtensions;
             List<string> visioExtensions = new List<string>();
             visioExtensions.Add(FileConverter.Enums.EnumLoadType.VSD.GetExtensionWithDot());
             visioExtensions.Add(FileConverter.Enums.EnumLoadType.VSS.GetExtensionWithDot());
             visioExtensions.Add(FileConverter.Enums.EnumLoadType.Vsdx.GetExtensionWithDot());
             visioExtensions.Add(FileConverter.Enums.EnumLoadType.Vssx.GetExtensionWithDot());
-            ArchiveExtensions = visioExtensions;
+            VisioExtensions = visioExtensions;
             List<string> jpegExtensions = new List<string>();
             jpegExtensions.Add(FileConverter.Enums.EnumLoadType.JPeg.GetExtensionWithDot());
             jpegExtensions.Add(FileConverter.Enums.EnumLoadType.Jpg.GetExtensionWithDot());
-            ReaderExtensions = jpegExtensions;
+            JpegExtensions = jpegExtensions;
         }
         /// <summary>
-        /// The names do not match what the constructor stores. SupportedExtensions gets the Excel
-        /// types, LegacyExtensions the text types, OfficeExtensions the backup types,
-        /// DrawingExtensions the web types, ArchiveExtensions the Visio types and ReaderExtensions
-        /// JPeg and Jpg. The fields are public, shared and not readonly, so any caller that
-        /// reassigns or edits a list changes what every later reader sees.
+        /// The fields are public, shared and not readonly, so any caller that reassigns or edits a
+        /// list changes what every later reader sees.
         /// </summary>
-        public static List<string> SupportedExtensions;
-        public static List<string> LegacyExtensions;
-        public static List<string> OfficeExtensions;
-        public static List<string> DrawingExtensions;
-        public static List<string> ArchiveExtensions;
-        public static List<string> ReaderExtensions;
+        public static List<string> ExcelExtensions;
+        public static List<string> TextFileExtensions;
+        public static List<string> BackupExtensions;
+        public static List<string> WebExtensions;
+        public static List<string> VisioExtensions;
+        public static List<string> JpegExtensions;
     }
 }

@@ -102,7 +102,7 @@ namespace App
         }
     }
 
-    public static class StaticHolder222
+    public static class RoundTripDate
     {
         /// <summary>
         /// The round-trip ("o") form, which TryParseDate reads back exactly.
@@ -113,7 +113,7 @@ namespace App
         }
     }
 
-    public static class StaticHolder376
+    public static class DateFormatter
     {
         /// <summary>
         /// Formats with the pattern; when that text would not parse back as a date, the round-trip
@@ -123,7 +123,7 @@ namespace App
         {
             string text = value.ToString(format, CultureInfo.InvariantCulture);
             DateTime parsed = default(DateTime);
-            return InstanceHolder258.TryParseDate(text, ref parsed) ? text : StaticHolder222.ToText(ref value);
+            return InstanceHolder258.TryParseDate(text, ref parsed) ? text : RoundTripDate.ToText(ref value);
         }
     }
 }

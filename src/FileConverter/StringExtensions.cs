@@ -35,7 +35,7 @@ namespace FileConverter
         /// <summary>
         /// Ordinal equality, ignoring case only when asked.
         /// </summary>
-        public static bool Will(this string value, string other, bool ignoreCase)
+        public static bool IsEqual(this string value, string other, bool ignoreCase)
         {
             return string.Equals(value, other, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal);
         }

@@ -53,6 +53,6 @@ namespace FileScanning
         /// used.
         /// </summary>
         [DllImport("User32.dll")]
-        public static extern int DestroyIcon(IntPtr par0);
+        public static extern int DestroyIcon(IntPtr hIcon);
     }
 }

@@ -49,9 +49,9 @@ namespace DocumentSplitter.Tests
         [Fact]
         public void RegistryGroupsKeepTheMemberCasing()
         {
-            Assert.Equal(13, FileTypeRegistry.SupportedExtensions.Count);
-            Assert.Equal(new[] { ".JPeg", ".Jpg" }, FileTypeRegistry.ReaderExtensions);
-            Assert.Equal(new[] { ".VSD", ".VSS", ".Vsdx", ".Vssx" }, FileTypeRegistry.ArchiveExtensions);
+            Assert.Equal(13, FileTypeRegistry.ExcelExtensions.Count);
+            Assert.Equal(new[] { ".JPeg", ".Jpg" }, FileTypeRegistry.JpegExtensions);
+            Assert.Equal(new[] { ".VSD", ".VSS", ".Vsdx", ".Vssx" }, FileTypeRegistry.VisioExtensions);
         }
 
         [Fact]

@@ -471,8 +471,8 @@ namespace FileConverter.Enums
         {
             // Trim('.') removes every leading and trailing dot, so ".csv" and "..csv." both become
             // "csv". A null argument throws NullReferenceException.
-            var ss = fileExtensionWithDot.Trim('.');
-            return ss.Will(loadType.ToString(), false);
+            var extension = fileExtensionWithDot.Trim('.');
+            return extension.IsEqual(loadType.ToString(), false);
         }
 
         /// <summary>

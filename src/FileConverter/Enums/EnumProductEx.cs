@@ -628,14 +628,14 @@ namespace App
     public sealed partial class AppState
     {
         /// <summary>
-        /// Main view model for the whole application, kept in the static field crv. There is one
+        /// Main view model for the whole application, kept in the static field mainVM. There is one
         /// value per process, shared by every window and thread. Nothing here locks or checks the
         /// value, so the getter returns whatever was last assigned.
         /// </summary>
         public static MainViewModel MainVM
         {
-            get => crv;
-            set => crv = value;
+            get => mainVM;
+            set => mainVM = value;
         }
 
         /// <summary>
@@ -663,6 +663,6 @@ namespace App
 
         private static FileConverter.Enums.EnumBrand brand;
 
-        private static MainViewModel crv;
+        private static MainViewModel mainVM;
     }
 }

@@ -2,7 +2,7 @@ using System.Windows;
 
 namespace FileConverter.Core.Common
 {
-    public static class bColorRequest
+    public static class UserMessages
     {
         /// <summary>
         /// Shows the message in a box titled with the given text.
