@@ -6,11 +6,11 @@ namespace App
 	public static class AppInfo
 	{
 		/// <summary>
-		/// Calls bgt anew each time rather than caching the result.
+		/// Calls ReadString anew each time rather than caching the result.
 		/// </summary>
 		public static string DefaultAppTitle()
 		{
-			return ManifestStreamLoader.bgt(19166);
+			return ManifestStreamLoader.ReadString(19166);
 		}
 
 		/// <summary>
@@ -21,11 +21,11 @@ namespace App
 			return string.Concat(new string[]
 			{
 				Process.GetCurrentProcess().ProcessName,
-				ManifestStreamLoader.bgt(32),
+				ManifestStreamLoader.ReadString(32),
 				AppInfo.DefaultAppTitle(),
-				ManifestStreamLoader.bgt(19217),
+				ManifestStreamLoader.ReadString(19217),
 				Settings1.Default.SoureFolderPath,
-				ManifestStreamLoader.bgt(32),
+				ManifestStreamLoader.ReadString(32),
 				Settings1.Default.OutputFolderPath
 			});
 		}

@@ -55,10 +55,10 @@ namespace App {
         }
         
         public static string GetFolderPath() {
-            // The default folder is resolved through Holder103 on every call, not stored. An unset
-            // key follows whatever that call returns at read time, and a saved path overrides it
-            // from then on.
-            return StaticHolder049.ToText(ReadValue(ManifestStreamLoader.ReadString(20335), Holder103.GetFolderPath((global::System.Environment.SpecialFolder)ManifestBytesLoader.ReadInt32(9216))));
+            // The default folder is resolved through Environment.GetFolderPath on every call, not
+            // stored. An unset key follows whatever that call returns at read time, and a saved
+            // path overrides it from then on.
+            return StaticHolder049.ToText(ReadValue(ManifestStreamLoader.ReadString(20335), global::System.Environment.GetFolderPath((global::System.Environment.SpecialFolder)ManifestBytesLoader.ReadInt32(9216))));
         }
         
         public static void SetFolderPath(string value) {
@@ -798,8 +798,8 @@ namespace App {
         
         public static string GetText14() {
             // Same per-call folder default as GetFolderPath, but from slot 9788. The two getters
-            // can start at different folders even though both use Holder103.
-            return StaticHolder049.ToText(ReadValue(ManifestStreamLoader.ReadString(50500), Holder103.GetFolderPath((global::System.Environment.SpecialFolder)ManifestBytesLoader.ReadInt32(9788))));
+            // can start at different folders even though both use Environment.GetFolderPath.
+            return StaticHolder049.ToText(ReadValue(ManifestStreamLoader.ReadString(50500), global::System.Environment.GetFolderPath((global::System.Environment.SpecialFolder)ManifestBytesLoader.ReadInt32(9788))));
         }
         
         public static void SetText14(string value) {

@@ -12,11 +12,6 @@ namespace App
         {
             return "k" + offset.ToString(CultureInfo.InvariantCulture);
         }
-
-        public static string bgt(int offset)
-        {
-            return ReadString(offset);
-        }
     }
 
     public static class ManifestBytesLoader

@@ -69,14 +69,6 @@ namespace App
         }
     }
 
-    public static class Holder103
-    {
-        public static string GetFolderPath(Environment.SpecialFolder folder)
-        {
-            return Environment.GetFolderPath(folder);
-        }
-    }
-
     public static class InstanceHolder128
     {
         public static DateTime CurrentDate()

@@ -35,7 +35,7 @@ namespace FileConverter.Services
         public static class UserSettings
         {
             public static bool IsResize { get => GetBool(nameof(IsResize)); set => AppSettings.SaveValue(nameof(IsResize), value); }
-            public static string ExportPath { get => StaticHolder049.ToText(AppSettings.ReadValue(nameof(ExportPath), Holder103.GetFolderPath(System.Environment.SpecialFolder.MyDocuments))); set => AppSettings.SaveValue(nameof(ExportPath), value); }
+            public static string ExportPath { get => StaticHolder049.ToText(AppSettings.ReadValue(nameof(ExportPath), System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments))); set => AppSettings.SaveValue(nameof(ExportPath), value); }
             public static bool IsOpenFolderAfterExport { get => GetBool(nameof(IsOpenFolderAfterExport)); set => AppSettings.SaveValue(nameof(IsOpenFolderAfterExport), value); }
             public static bool ExportPathContainsFileName { get => GetBool(nameof(ExportPathContainsFileName)); set => AppSettings.SaveValue(nameof(ExportPathContainsFileName), value); }
             public static bool IsDeleteOldFolder { get => GetBool(nameof(IsDeleteOldFolder)); set => AppSettings.SaveValue(nameof(IsDeleteOldFolder), value); }
