@@ -23,7 +23,7 @@ namespace App
             if (!File.Exists(Globals.GetBrandingPath()))
             {
                 //no branding file yet -> write the default branding
-                bool folderReady = DirectoryHelper.EnsureFolderForFile(Globals.GetBrandingPath());
+                DirectoryHelper.EnsureFolderForFile(Globals.GetBrandingPath());
                 branding.HeaderText = BrandingDefaults.HeaderText;
                 branding.FromClause = BrandingDefaults.FromClause;
                 branding.ServerVersion = BrandingDefaults.ServerVersion;

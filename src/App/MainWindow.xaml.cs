@@ -114,7 +114,7 @@ namespace App
             {
                 ExitApplication();
             };
-            int n = cms.Items.Add(exitMenuItem);
+            cms.Items.Add(exitMenuItem);
 
             ni.ContextMenuStrip = cms;
 
@@ -139,7 +139,7 @@ namespace App
         {
             Show();
             WindowState = System.Windows.WindowState.Normal;
-            bool status = Activate();
+            Activate();
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace App
         {
             if (EditionChecker.IsConsumerEdition())
             {
-                Process process = Process.Start(Globals.GetAppName());
+                Process.Start(Globals.GetAppName());
             }
             base.OnClosed(e);
         }

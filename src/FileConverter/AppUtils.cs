@@ -39,9 +39,9 @@ namespace FileConverter
         /// <summary>
         /// The product's homepage, or with false the brand's site.
         /// </summary>
-        public static string GetProductURL(bool flag)
+        public static string GetProductURL(bool productSite)
         {
-            return flag ? Product.Get4n6Website() : AppState.Brand.GetBrandURL();
+            return productSite ? Product.Get4n6Website() : AppState.Brand.GetBrandURL();
         }
 
         /// <summary>

@@ -463,8 +463,7 @@ namespace FileConverter.Enums
         /// </summary>
         public static string GetExtensionWithDotAndStarPrefix(this EnumLoadType loadType)
         {
-            var withDot = loadType.GetExtensionWithDot();
-            return "*" + withDot;
+            return "*" + loadType.GetExtensionWithDot();
         }
 
         public static bool IsLoadTypeMatching(this EnumLoadType loadType, string fileExtensionWithDot)

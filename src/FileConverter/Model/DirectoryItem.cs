@@ -165,9 +165,7 @@ namespace FileConverter.Model
 			}
 			set
 			{
-				bool? isChecked = this._isChecked;
-				bool? flag = value;
-				if (isChecked.GetValueOrDefault() == flag.GetValueOrDefault() & isChecked != null == (flag != null))
+				if (this._isChecked == value)
 				{
 					return;
 				}
@@ -232,11 +230,9 @@ namespace FileConverter.Model
 
 		private void SetIsChecked(bool? value, bool updateChildren, bool updateParent)
 		{
-			bool? isChecked = value;
-			bool? isChecked2 = this._isChecked;
 			// Returns early on an equal value, including null to null. This stops the
 			// child-to-parent-to-child calls from looping.
-			if (isChecked.GetValueOrDefault() == isChecked2.GetValueOrDefault() & isChecked != null == (isChecked2 != null))
+			if (value == this._isChecked)
 			{
 				return;
 			}
@@ -269,14 +265,14 @@ namespace FileConverter.Model
 			int i = 0;
 			while (i < this._subFolders.Count)
 			{
-				bool? isChecked2 = this._subFolders[i].IsChecked;
+				bool? childIsChecked = this._subFolders[i].IsChecked;
 				if (i == 0)
 				{
-					isChecked = isChecked2;
+					isChecked = childIsChecked;
 				}
 				else
 				{
-					if (!(isChecked.GetValueOrDefault() == isChecked2.GetValueOrDefault() & isChecked != null == (isChecked2 != null)))
+					if (isChecked != childIsChecked)
 					{
 						isChecked = null;
 						break;
