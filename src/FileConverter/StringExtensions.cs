@@ -12,11 +12,6 @@ namespace FileConverter
             return string.IsNullOrWhiteSpace(value);
         }
 
-        public static string TrimT(this string value)
-        {
-            return value?.Trim();
-        }
-
         /// <summary>
         /// Removes every occurrence of each non-empty text in toRemove.
         /// </summary>

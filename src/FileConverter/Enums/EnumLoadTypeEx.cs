@@ -486,7 +486,7 @@ namespace FileConverter.Enums
             {
                 return EnumLoadType.None;
             }
-            string stringToSearch = value.TrimT();
+            string stringToSearch = value.Trim();
             string[] sArrOfPrefixToRemove = new string[] { "www.",""};
             EnumLoadType outputEnum;
             if(Enum.TryParse(stringToSearch.RemoveAll(sArrOfPrefixToRemove), false, out outputEnum))
