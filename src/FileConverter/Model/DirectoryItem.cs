@@ -29,7 +29,7 @@ namespace FileConverter.Model
 		public DirectoryItem()
 		{
 			// New nodes start checked, so folders are selected until the user unticks them.
-			this._isChecked = new bool?(true);
+			this._isChecked = true;
 			this._subFolders = new List<DirectoryItem>();
 		}
 
